@@ -1,0 +1,12 @@
+namespace VelbeRio
+{
+    using System;
+    
+    public partial class TBL_COSTOFSALE_MAIN
+    {
+        public string Category_Name { get; set; }
+        public Nullable<int> Cost { get; set; }
+        public Nullable<int> Profit { get; set; }
+        public int Id { get; set; }
+    }
+}
