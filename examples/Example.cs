@@ -1,5 +1,4 @@
 #:project ../src/VelbeRio.csproj
-using System;
 using VelbeRio;
 
 var opportunity = new TBL_OPPORTUNITY { OPP_ID = 1, OPP_NAME = "Fleet renewal", TOTAL_VALUE = 120000, WIN_PROBABILITY = "60%", SALES_REP = "J. Rivera", CreatedDate = new DateTime(2026, 12, 1), CreatedBy = "admin", IsActive = true };
